@@ -19,6 +19,32 @@ namespace ExampleProject_Utility_CS
         /// </summary>
         public string Password => txtPassword.Text;
 
+        /// <summary>
+        /// The options with which the dialog's message boxes are shown.
+        /// </summary>
+        public MessageBoxOptions MessageBoxStyle { get; set; }
+
+        /// <summary>
+        /// Logs the login values that AppSession holds, after the message when there is one.
+        /// </summary>
+        public void LogParam(string? message, Logger.LogType logType)
+        {
+            Logger.Write(logType, (message == null ? "" : message + " ") +
+                "Server=" + AppSession.Server + " Username=" + AppSession.Username + " Company=" + AppSession.Company +
+                " ProducerKey=" + AppSession.ProducerKey + " BaseUrl=" + AppSession.BaseUrl);
+        }
+
+        /// <summary>
+        /// Enables or disables the fields and the login button.
+        /// </summary>
+        public void SetUIEnabled(bool enabled)
+        {
+            foreach (Control control in Controls)
+            {
+                control.Enabled = enabled;
+            }
+        }
+
         private async void btnLogin_Click(object sender, EventArgs e)
         {
             // Fields are checked in a fixed order and only the first blank one is reported; Trim
@@ -58,7 +84,7 @@ namespace ExampleProject_Utility_CS
             MessageBoxStyle = StyleResolver.MessageBox;
 
             // If the module cannot connect, the handler returns with no further message here.
-            if (!await ModuleData.ExecutableModule.Connect(this)) return;
+            if (!await ModuleData.ExecutableModule.Connect(this)) { SetUIEnabled(true); return; }
 
             // A blank port or installation name falls back to the LoginManagerConstants defaults;
             // non-blank values are trimmed.
@@ -92,6 +118,7 @@ namespace ExampleProject_Utility_CS
                     // Setting None keeps the modal dialog open, so Program.Main does not see OK
                     // and the user can retry.
                     DialogResult = DialogResult.None;
+                    SetUIEnabled(true);
                     return;
                 }
 
@@ -106,6 +133,7 @@ namespace ExampleProject_Utility_CS
                     {
                         DialogResult = DialogResult.None;
                         MessageBox.Show(this, "use: Failed to create data folder\r\n" + "start connection", ModuleData.ExecutableModule.Name, MessageBoxButtons.OK, MessageBoxIcon.Stop);
+                        SetUIEnabled(true);
                         return;
                     }
 
@@ -118,6 +146,7 @@ namespace ExampleProject_Utility_CS
                     {
                         DialogResult = DialogResult.None;
                         MessageBox.Show(this, "use: Failed to create json file\r\n" + "start connection", ModuleData.ExecutableModule.Name, MessageBoxButtons.OK, MessageBoxIcon.Stop);
+                        SetUIEnabled(true);
                         return;
                     }
 
@@ -141,6 +170,9 @@ namespace ExampleProject_Utility_CS
                         "diagnostic",
                         "a=TbServices&Action=GetActiveProcesses",
                         "active processes");
+
+                    // Every step has succeeded: OK closes the dialog and Program.Main opens MainForm.
+                    DialogResult = DialogResult.OK;
                 }
                 catch (Exception ex)
                 {
@@ -153,6 +185,7 @@ namespace ExampleProject_Utility_CS
                         MessageBoxButtons.OK,
                         MessageBoxIcon.Error);
 
+                    SetUIEnabled(true);
                     return;
                 }
             }
@@ -164,6 +197,7 @@ namespace ExampleProject_Utility_CS
                     ModuleData.ExecutableModule.Name,
                     MessageBoxButtons.OK,
                     MessageBoxIcon.Error);
+                SetUIEnabled(true);
             }
         }
 

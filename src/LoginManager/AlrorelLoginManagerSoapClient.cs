@@ -10,7 +10,7 @@ namespace LoginManager
 	
     [System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.Tools.ServiceModel.Svcutil", "8.0.0")]
     [System.Diagnostics.DebuggerStepThroughAttribute()]
-    public class AlrorelLoginManagerSoapClient : System.ServiceModel.ClientBase<LoginManager.AlrorelLoginManagerSoap>, LoginManager.AlrorelLoginManagerSoap {
+    public partial class AlrorelLoginManagerSoapClient : System.ServiceModel.ClientBase<LoginManager.AlrorelLoginManagerSoap>, LoginManager.AlrorelLoginManagerSoap {
         public bool Sbrill(string token) {
             return base.Channel.Sbrill(token);
         }
@@ -162,11 +162,10 @@ namespace LoginManager
         
         public bool DownloadPdb(string PdbFile, out string ErrorMessage) {
             LoginManager.DownloadPdbRequest inValue = new LoginManager.DownloadPdbRequest();
-            inValue.Body = new LoginManager.DownloadPdbRequestBody();
-            inValue.Body.PdbFile = PdbFile;
+            inValue.PdbFile = PdbFile;
             LoginManager.DownloadPdbResponse retVal = ((LoginManager.AlrorelLoginManagerSoap)(this)).DownloadPdb(inValue);
-            ErrorMessage = retVal.Body.ErrorMessage;
-            return retVal.Body.DownloadPdbResult;
+            ErrorMessage = retVal.ErrorMessage;
+            return retVal.DownloadPdbResult;
         }
         
         public System.Threading.Tasks.Task<LoginManager.DownloadPdbResponse> DownloadPdbAsync(LoginManager.DownloadPdbRequest request) {
@@ -260,16 +259,15 @@ namespace LoginManager
         
         public int LoginRegistration(ref string userName, ref string companyName, string password, string askingProcess, out string authenticationToken) {
             LoginManager.LoginRegistrationRequest inValue = new LoginManager.LoginRegistrationRequest();
-            inValue.Body = new LoginManager.LoginRegistrationRequestBody();
-            inValue.Body.userName = userName;
-            inValue.Body.companyName = companyName;
-            inValue.Body.password = password;
-            inValue.Body.askingProcess = askingProcess;
+            inValue.userName = userName;
+            inValue.companyName = companyName;
+            inValue.password = password;
+            inValue.askingProcess = askingProcess;
             LoginManager.LoginRegistrationResponse retVal = ((LoginManager.AlrorelLoginManagerSoap)(this)).LoginRegistration(inValue);
-            userName = retVal.Body.userName;
-            companyName = retVal.Body.companyName;
-            authenticationToken = retVal.Body.authenticationToken;
-            return retVal.Body.LoginRegistrationResult;
+            userName = retVal.userName;
+            companyName = retVal.companyName;
+            authenticationToken = retVal.authenticationToken;
+            return retVal.LoginRegistrationResult;
         }
         
         public System.Threading.Tasks.Task<LoginManager.LoginRegistrationResponse> LoginRegistrationAsync(LoginManager.LoginRegistrationRequest request) {
@@ -283,16 +281,15 @@ namespace LoginManager
         
         public int LoginFor(string userName, string password, string companyName, string askingProcess, string askingUser, string token, out string authenticationToken) {
             LoginManager.LoginForRequest inValue = new LoginManager.LoginForRequest();
-            inValue.Body = new LoginManager.LoginForRequestBody();
-            inValue.Body.userName = userName;
-            inValue.Body.password = password;
-            inValue.Body.companyName = companyName;
-            inValue.Body.askingProcess = askingProcess;
-            inValue.Body.askingUser = askingUser;
-            inValue.Body.token = token;
+            inValue.userName = userName;
+            inValue.password = password;
+            inValue.companyName = companyName;
+            inValue.askingProcess = askingProcess;
+            inValue.askingUser = askingUser;
+            inValue.token = token;
             LoginManager.LoginForResponse retVal = ((LoginManager.AlrorelLoginManagerSoap)(this)).LoginFor(inValue);
-            authenticationToken = retVal.Body.authenticationToken;
-            return retVal.Body.LoginForResult;
+            authenticationToken = retVal.authenticationToken;
+            return retVal.LoginForResult;
         }
         
         public System.Threading.Tasks.Task<LoginManager.LoginForResponse> LoginForAsync(LoginManager.LoginForRequest request) {
@@ -322,10 +319,9 @@ namespace LoginManager
         
         public byte[] GetTOTPQRCode(string authenticationToken) {
             LoginManager.GetTOTPQRCodeRequest inValue = new LoginManager.GetTOTPQRCodeRequest();
-            inValue.Body = new LoginManager.GetTOTPQRCodeRequestBody();
-            inValue.Body.authenticationToken = authenticationToken;
+            inValue.authenticationToken = authenticationToken;
             LoginManager.GetTOTPQRCodeResponse retVal = ((LoginManager.AlrorelLoginManagerSoap)(this)).GetTOTPQRCode(inValue);
-            return retVal.Body.GetTOTPQRCodeResult;
+            return retVal.GetTOTPQRCodeResult;
         }
         
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
@@ -335,8 +331,7 @@ namespace LoginManager
         
         public System.Threading.Tasks.Task<LoginManager.GetTOTPQRCodeResponse> GetTOTPQRCodeAsync(string authenticationToken) {
             LoginManager.GetTOTPQRCodeRequest inValue = new LoginManager.GetTOTPQRCodeRequest();
-            inValue.Body = new LoginManager.GetTOTPQRCodeRequestBody();
-            inValue.Body.authenticationToken = authenticationToken;
+            inValue.authenticationToken = authenticationToken;
             return ((LoginManager.AlrorelLoginManagerSoap)(this)).GetTOTPQRCodeAsync(inValue);
         }
         
@@ -419,11 +414,10 @@ namespace LoginManager
         
         public bool IsValidDate(string operationDate, out string maxDate) {
             LoginManager.IsValidDateRequest inValue = new LoginManager.IsValidDateRequest();
-            inValue.Body = new LoginManager.IsValidDateRequestBody();
-            inValue.Body.operationDate = operationDate;
+            inValue.operationDate = operationDate;
             LoginManager.IsValidDateResponse retVal = ((LoginManager.AlrorelLoginManagerSoap)(this)).IsValidDate(inValue);
-            maxDate = retVal.Body.maxDate;
-            return retVal.Body.IsValidDateResult;
+            maxDate = retVal.maxDate;
+            return retVal.IsValidDateResult;
         }
         
         public System.Threading.Tasks.Task<LoginManager.IsValidDateResponse> IsValidDateAsync(LoginManager.IsValidDateRequest request) {
@@ -621,13 +615,12 @@ namespace LoginManager
         
         public int GetCalNumber(out int gdiConcurrent, out int unnamedCal, out int officeCal, out int tpCal) {
             LoginManager.GetCalNumberRequest inValue = new LoginManager.GetCalNumberRequest();
-            inValue.Body = new LoginManager.GetCalNumberRequestBody();
             LoginManager.GetCalNumberResponse retVal = ((LoginManager.AlrorelLoginManagerSoap)(this)).GetCalNumber(inValue);
-            gdiConcurrent = retVal.Body.gdiConcurrent;
-            unnamedCal = retVal.Body.unnamedCal;
-            officeCal = retVal.Body.officeCal;
-            tpCal = retVal.Body.tpCal;
-            return retVal.Body.GetCalNumberResult;
+            gdiConcurrent = retVal.gdiConcurrent;
+            unnamedCal = retVal.unnamedCal;
+            officeCal = retVal.officeCal;
+            tpCal = retVal.tpCal;
+            return retVal.namedCal;
         }
         
         public System.Threading.Tasks.Task<LoginManager.GetCalNumberResponse> GetCalNumberAsync(LoginManager.GetCalNumberRequest request) {
@@ -641,15 +634,14 @@ namespace LoginManager
         
         public int GetCalNumber2(out int gdiConcurrent, out int unnamedCal, out int officeCal, out int tpCal, out int wmsCal, out int manufacturingCal) {
             LoginManager.GetCalNumber2Request inValue = new LoginManager.GetCalNumber2Request();
-            inValue.Body = new LoginManager.GetCalNumber2RequestBody();
             LoginManager.GetCalNumber2Response retVal = ((LoginManager.AlrorelLoginManagerSoap)(this)).GetCalNumber2(inValue);
-            gdiConcurrent = retVal.Body.gdiConcurrent;
-            unnamedCal = retVal.Body.unnamedCal;
-            officeCal = retVal.Body.officeCal;
-            tpCal = retVal.Body.tpCal;
-            wmsCal = retVal.Body.wmsCal;
-            manufacturingCal = retVal.Body.manufacturingCal;
-            return retVal.Body.GetCalNumber2Result;
+            gdiConcurrent = retVal.gdiConcurrent;
+            unnamedCal = retVal.unnamedCal;
+            officeCal = retVal.officeCal;
+            tpCal = retVal.tpCal;
+            wmsCal = retVal.wmsCal;
+            manufacturingCal = retVal.manufacturingCal;
+            return retVal.namedCal;
         }
         
         public System.Threading.Tasks.Task<LoginManager.GetCalNumber2Response> GetCalNumber2Async(LoginManager.GetCalNumber2Request request) {
@@ -663,16 +655,15 @@ namespace LoginManager
         
         public int GetCalNumber3(out int gdiConcurrent, out int unnamedCal, out int officeCal, out int tpCal, out int wmsCal, out int manufacturingCal, out int instoreCal) {
             LoginManager.GetCalNumber3Request inValue = new LoginManager.GetCalNumber3Request();
-            inValue.Body = new LoginManager.GetCalNumber3RequestBody();
             LoginManager.GetCalNumber3Response retVal = ((LoginManager.AlrorelLoginManagerSoap)(this)).GetCalNumber3(inValue);
-            gdiConcurrent = retVal.Body.gdiConcurrent;
-            unnamedCal = retVal.Body.unnamedCal;
-            officeCal = retVal.Body.officeCal;
-            tpCal = retVal.Body.tpCal;
-            wmsCal = retVal.Body.wmsCal;
-            manufacturingCal = retVal.Body.manufacturingCal;
-            instoreCal = retVal.Body.instoreCal;
-            return retVal.Body.GetCalNumber3Result;
+            gdiConcurrent = retVal.gdiConcurrent;
+            unnamedCal = retVal.unnamedCal;
+            officeCal = retVal.officeCal;
+            tpCal = retVal.tpCal;
+            wmsCal = retVal.wmsCal;
+            manufacturingCal = retVal.manufacturingCal;
+            instoreCal = retVal.instoreCal;
+            return retVal.namedCal;
         }
         
         public System.Threading.Tasks.Task<LoginManager.GetCalNumber3Response> GetCalNumber3Async(LoginManager.GetCalNumber3Request request) {
@@ -686,18 +677,17 @@ namespace LoginManager
         
         public int GetCalNumber4(out int gdiConcurrent, out int unnamedCal, out int officeCal, out int tpCal, out int wmsCal, out int manufacturingCal, out int instoreCal, out int stockmoveCal, out int dcscal) {
             LoginManager.GetCalNumber4Request inValue = new LoginManager.GetCalNumber4Request();
-            inValue.Body = new LoginManager.GetCalNumber4RequestBody();
             LoginManager.GetCalNumber4Response retVal = ((LoginManager.AlrorelLoginManagerSoap)(this)).GetCalNumber4(inValue);
-            gdiConcurrent = retVal.Body.gdiConcurrent;
-            unnamedCal = retVal.Body.unnamedCal;
-            officeCal = retVal.Body.officeCal;
-            tpCal = retVal.Body.tpCal;
-            wmsCal = retVal.Body.wmsCal;
-            manufacturingCal = retVal.Body.manufacturingCal;
-            instoreCal = retVal.Body.instoreCal;
-            stockmoveCal = retVal.Body.stockmoveCal;
-            dcscal = retVal.Body.dcscal;
-            return retVal.Body.GetCalNumber4Result;
+            gdiConcurrent = retVal.gdiConcurrent;
+            unnamedCal = retVal.unnamedCal;
+            officeCal = retVal.officeCal;
+            tpCal = retVal.tpCal;
+            wmsCal = retVal.wmsCal;
+            manufacturingCal = retVal.manufacturingCal;
+            instoreCal = retVal.instoreCal;
+            stockmoveCal = retVal.stockmoveCal;
+            dcscal = retVal.dcscal;
+            return retVal.namedCal;
         }
         
         public System.Threading.Tasks.Task<LoginManager.GetCalNumber4Response> GetCalNumber4Async(LoginManager.GetCalNumber4Request request) {
@@ -735,19 +725,18 @@ namespace LoginManager
         
         public int ValidateUser(string userName, string password, bool winNtAuthentication, out string[] userCompanies, out int loginId, out bool userCannotChangePassword, out bool userMustChangePassword, out System.DateTime expiredDatePassword, out bool passwordNeverExpired, out bool expiredDateCannotChange) {
             LoginManager.ValidateUserRequest inValue = new LoginManager.ValidateUserRequest();
-            inValue.Body = new LoginManager.ValidateUserRequestBody();
-            inValue.Body.userName = userName;
-            inValue.Body.password = password;
-            inValue.Body.winNtAuthentication = winNtAuthentication;
+            inValue.userName = userName;
+            inValue.password = password;
+            inValue.winNtAuthentication = winNtAuthentication;
             LoginManager.ValidateUserResponse retVal = ((LoginManager.AlrorelLoginManagerSoap)(this)).ValidateUser(inValue);
-            userCompanies = retVal.Body.userCompanies;
-            loginId = retVal.Body.loginId;
-            userCannotChangePassword = retVal.Body.userCannotChangePassword;
-            userMustChangePassword = retVal.Body.userMustChangePassword;
-            expiredDatePassword = retVal.Body.expiredDatePassword;
-            passwordNeverExpired = retVal.Body.passwordNeverExpired;
-            expiredDateCannotChange = retVal.Body.expiredDateCannotChange;
-            return retVal.Body.ValidateUserResult;
+            userCompanies = retVal.userCompanies;
+            loginId = retVal.loginId;
+            userCannotChangePassword = retVal.userCannotChangePassword;
+            userMustChangePassword = retVal.userMustChangePassword;
+            expiredDatePassword = retVal.expiredDatePassword;
+            passwordNeverExpired = retVal.passwordNeverExpired;
+            expiredDateCannotChange = retVal.expiredDateCannotChange;
+            return retVal.ValidateUserResult;
         }
         
         public System.Threading.Tasks.Task<LoginManager.ValidateUserResponse> ValidateUserAsync(LoginManager.ValidateUserRequest request) {
@@ -801,17 +790,16 @@ namespace LoginManager
         
         public int LoginCompact(ref string userName, ref string companyName, string password, string askingProcess, bool overWriteLogin, out string authenticationToken) {
             LoginManager.LoginCompactRequest inValue = new LoginManager.LoginCompactRequest();
-            inValue.Body = new LoginManager.LoginCompactRequestBody();
-            inValue.Body.userName = userName;
-            inValue.Body.companyName = companyName;
-            inValue.Body.password = password;
-            inValue.Body.askingProcess = askingProcess;
-            inValue.Body.overWriteLogin = overWriteLogin;
+            inValue.userName = userName;
+            inValue.companyName = companyName;
+            inValue.password = password;
+            inValue.askingProcess = askingProcess;
+            inValue.overWriteLogin = overWriteLogin;
             LoginManager.LoginCompactResponse retVal = ((LoginManager.AlrorelLoginManagerSoap)(this)).LoginCompact(inValue);
-            userName = retVal.Body.userName;
-            companyName = retVal.Body.companyName;
-            authenticationToken = retVal.Body.authenticationToken;
-            return retVal.Body.LoginCompactResult;
+            userName = retVal.userName;
+            companyName = retVal.companyName;
+            authenticationToken = retVal.authenticationToken;
+            return retVal.LoginCompactResult;
         }
         
         public System.Threading.Tasks.Task<LoginManager.LoginCompactResponse> LoginCompactAsync(LoginManager.LoginCompactRequest request) {
@@ -825,18 +813,17 @@ namespace LoginManager
         
         public int LoginCompactOnlyCheck(ref string userName, ref string companyName, string password, string askingProcess, bool overWriteLogin, bool onlycheck, out string authenticationToken) {
             LoginManager.LoginCompactOnlyCheckRequest inValue = new LoginManager.LoginCompactOnlyCheckRequest();
-            inValue.Body = new LoginManager.LoginCompactOnlyCheckRequestBody();
-            inValue.Body.userName = userName;
-            inValue.Body.companyName = companyName;
-            inValue.Body.password = password;
-            inValue.Body.askingProcess = askingProcess;
-            inValue.Body.overWriteLogin = overWriteLogin;
-            inValue.Body.onlycheck = onlycheck;
+            inValue.userName = userName;
+            inValue.companyName = companyName;
+            inValue.password = password;
+            inValue.askingProcess = askingProcess;
+            inValue.overWriteLogin = overWriteLogin;
+            inValue.onlycheck = onlycheck;
             LoginManager.LoginCompactOnlyCheckResponse retVal = ((LoginManager.AlrorelLoginManagerSoap)(this)).LoginCompactOnlyCheck(inValue);
-            userName = retVal.Body.userName;
-            companyName = retVal.Body.companyName;
-            authenticationToken = retVal.Body.authenticationToken;
-            return retVal.Body.LoginCompactOnlyCheckResult;
+            userName = retVal.userName;
+            companyName = retVal.companyName;
+            authenticationToken = retVal.authenticationToken;
+            return retVal.LoginCompactOnlyCheckResult;
         }
         
         public System.Threading.Tasks.Task<LoginManager.LoginCompactOnlyCheckResponse> LoginCompactOnlyCheckAsync(LoginManager.LoginCompactOnlyCheckRequest request) {
@@ -858,14 +845,13 @@ namespace LoginManager
         
         public int LoginViaInfinityToken2(string cryptedToken, string username, string password, string company, out string authenticationToken) {
             LoginManager.LoginViaInfinityToken2Request inValue = new LoginManager.LoginViaInfinityToken2Request();
-            inValue.Body = new LoginManager.LoginViaInfinityToken2RequestBody();
-            inValue.Body.cryptedToken = cryptedToken;
-            inValue.Body.username = username;
-            inValue.Body.password = password;
-            inValue.Body.company = company;
+            inValue.cryptedToken = cryptedToken;
+            inValue.username = username;
+            inValue.password = password;
+            inValue.company = company;
             LoginManager.LoginViaInfinityToken2Response retVal = ((LoginManager.AlrorelLoginManagerSoap)(this)).LoginViaInfinityToken2(inValue);
-            authenticationToken = retVal.Body.authenticationToken;
-            return retVal.Body.LoginViaInfinityToken2Result;
+            authenticationToken = retVal.authenticationToken;
+            return retVal.LoginViaInfinityToken2Result;
         }
         
         public System.Threading.Tasks.Task<LoginManager.LoginViaInfinityToken2Response> LoginViaInfinityToken2Async(LoginManager.LoginViaInfinityToken2Request request) {
@@ -919,37 +905,36 @@ namespace LoginManager
         
         public int Login(ref string userName, ref string companyName, string password, string askingProcess, bool overWriteLogin, bool onlycheck, out bool admin, out string authenticationToken, out int companyId, out string dbName, out string dbServer, out int providerId, out bool security, out bool auditing, out bool useKeyedUpdate, out bool transactionUse, out string preferredLanguage, out string applicationLanguage, out string providerName, out string providerDescription, out bool useConstParameter, out bool stripTrailingSpaces, out string providerCompanyConnectionString, out string nonProviderCompanyConnectionString, out string dbUser, out string activationDB) {
             LoginManager.LoginRequest inValue = new LoginManager.LoginRequest();
-            inValue.Body = new LoginManager.LoginRequestBody();
-            inValue.Body.userName = userName;
-            inValue.Body.companyName = companyName;
-            inValue.Body.password = password;
-            inValue.Body.askingProcess = askingProcess;
-            inValue.Body.overWriteLogin = overWriteLogin;
-            inValue.Body.onlycheck = onlycheck;
+            inValue.userName = userName;
+            inValue.companyName = companyName;
+            inValue.password = password;
+            inValue.askingProcess = askingProcess;
+            inValue.overWriteLogin = overWriteLogin;
+            inValue.onlycheck = onlycheck;
             LoginManager.LoginResponse retVal = ((LoginManager.AlrorelLoginManagerSoap)(this)).Login(inValue);
-            userName = retVal.Body.userName;
-            companyName = retVal.Body.companyName;
-            admin = retVal.Body.admin;
-            authenticationToken = retVal.Body.authenticationToken;
-            companyId = retVal.Body.companyId;
-            dbName = retVal.Body.dbName;
-            dbServer = retVal.Body.dbServer;
-            providerId = retVal.Body.providerId;
-            security = retVal.Body.security;
-            auditing = retVal.Body.auditing;
-            useKeyedUpdate = retVal.Body.useKeyedUpdate;
-            transactionUse = retVal.Body.transactionUse;
-            preferredLanguage = retVal.Body.preferredLanguage;
-            applicationLanguage = retVal.Body.applicationLanguage;
-            providerName = retVal.Body.providerName;
-            providerDescription = retVal.Body.providerDescription;
-            useConstParameter = retVal.Body.useConstParameter;
-            stripTrailingSpaces = retVal.Body.stripTrailingSpaces;
-            providerCompanyConnectionString = retVal.Body.providerCompanyConnectionString;
-            nonProviderCompanyConnectionString = retVal.Body.nonProviderCompanyConnectionString;
-            dbUser = retVal.Body.dbUser;
-            activationDB = retVal.Body.activationDB;
-            return retVal.Body.LoginResult;
+            userName = retVal.userName;
+            companyName = retVal.companyName;
+            admin = retVal.admin;
+            authenticationToken = retVal.authenticationToken;
+            companyId = retVal.companyId;
+            dbName = retVal.dbName;
+            dbServer = retVal.dbServer;
+            providerId = retVal.providerId;
+            security = retVal.security;
+            auditing = retVal.auditing;
+            useKeyedUpdate = retVal.useKeyedUpdate;
+            transactionUse = retVal.transactionUse;
+            preferredLanguage = retVal.preferredLanguage;
+            applicationLanguage = retVal.applicationLanguage;
+            providerName = retVal.providerName;
+            providerDescription = retVal.providerDescription;
+            useConstParameter = retVal.useConstParameter;
+            stripTrailingSpaces = retVal.stripTrailingSpaces;
+            providerCompanyConnectionString = retVal.providerCompanyConnectionString;
+            nonProviderCompanyConnectionString = retVal.nonProviderCompanyConnectionString;
+            dbUser = retVal.dbUser;
+            activationDB = retVal.activationDB;
+            return retVal.LoginResult;
         }
         
         public System.Threading.Tasks.Task<LoginManager.LoginResponse> LoginAsync(LoginManager.LoginRequest request) {
@@ -963,38 +948,37 @@ namespace LoginManager
         
         public int Login2(ref string userName, ref string companyName, string password, string askingProcess, string macIp, bool overWriteLogin, bool onlycheck, out bool admin, out string authenticationToken, out int companyId, out string dbName, out string dbServer, out int providerId, out bool security, out bool auditing, out bool useKeyedUpdate, out bool transactionUse, out string preferredLanguage, out string applicationLanguage, out string providerName, out string providerDescription, out bool useConstParameter, out bool stripTrailingSpaces, out string providerCompanyConnectionString, out string nonProviderCompanyConnectionString, out string dbUser, out string activationDB) {
             LoginManager.Login2Request inValue = new LoginManager.Login2Request();
-            inValue.Body = new LoginManager.Login2RequestBody();
-            inValue.Body.userName = userName;
-            inValue.Body.companyName = companyName;
-            inValue.Body.password = password;
-            inValue.Body.askingProcess = askingProcess;
-            inValue.Body.macIp = macIp;
-            inValue.Body.overWriteLogin = overWriteLogin;
-            inValue.Body.onlycheck = onlycheck;
+            inValue.userName = userName;
+            inValue.companyName = companyName;
+            inValue.password = password;
+            inValue.askingProcess = askingProcess;
+            inValue.macIp = macIp;
+            inValue.overWriteLogin = overWriteLogin;
+            inValue.onlycheck = onlycheck;
             LoginManager.Login2Response retVal = ((LoginManager.AlrorelLoginManagerSoap)(this)).Login2(inValue);
-            userName = retVal.Body.userName;
-            companyName = retVal.Body.companyName;
-            admin = retVal.Body.admin;
-            authenticationToken = retVal.Body.authenticationToken;
-            companyId = retVal.Body.companyId;
-            dbName = retVal.Body.dbName;
-            dbServer = retVal.Body.dbServer;
-            providerId = retVal.Body.providerId;
-            security = retVal.Body.security;
-            auditing = retVal.Body.auditing;
-            useKeyedUpdate = retVal.Body.useKeyedUpdate;
-            transactionUse = retVal.Body.transactionUse;
-            preferredLanguage = retVal.Body.preferredLanguage;
-            applicationLanguage = retVal.Body.applicationLanguage;
-            providerName = retVal.Body.providerName;
-            providerDescription = retVal.Body.providerDescription;
-            useConstParameter = retVal.Body.useConstParameter;
-            stripTrailingSpaces = retVal.Body.stripTrailingSpaces;
-            providerCompanyConnectionString = retVal.Body.providerCompanyConnectionString;
-            nonProviderCompanyConnectionString = retVal.Body.nonProviderCompanyConnectionString;
-            dbUser = retVal.Body.dbUser;
-            activationDB = retVal.Body.activationDB;
-            return retVal.Body.Login2Result;
+            userName = retVal.userName;
+            companyName = retVal.companyName;
+            admin = retVal.admin;
+            authenticationToken = retVal.authenticationToken;
+            companyId = retVal.companyId;
+            dbName = retVal.dbName;
+            dbServer = retVal.dbServer;
+            providerId = retVal.providerId;
+            security = retVal.security;
+            auditing = retVal.auditing;
+            useKeyedUpdate = retVal.useKeyedUpdate;
+            transactionUse = retVal.transactionUse;
+            preferredLanguage = retVal.preferredLanguage;
+            applicationLanguage = retVal.applicationLanguage;
+            providerName = retVal.providerName;
+            providerDescription = retVal.providerDescription;
+            useConstParameter = retVal.useConstParameter;
+            stripTrailingSpaces = retVal.stripTrailingSpaces;
+            providerCompanyConnectionString = retVal.providerCompanyConnectionString;
+            nonProviderCompanyConnectionString = retVal.nonProviderCompanyConnectionString;
+            dbUser = retVal.dbUser;
+            activationDB = retVal.activationDB;
+            return retVal.Login2Result;
         }
         
         public System.Threading.Tasks.Task<LoginManager.Login2Response> Login2Async(LoginManager.Login2Request request) {
@@ -1008,39 +992,38 @@ namespace LoginManager
         
         public int LoginTOTP(ref string userName, ref string companyName, string password, string askingProcess, string macIp, bool overWriteLogin, string totp, bool onlycheck, out bool admin, out string authenticationToken, out int companyId, out string dbName, out string dbServer, out int providerId, out bool security, out bool auditing, out bool useKeyedUpdate, out bool transactionUse, out string preferredLanguage, out string applicationLanguage, out string providerName, out string providerDescription, out bool useConstParameter, out bool stripTrailingSpaces, out string providerCompanyConnectionString, out string nonProviderCompanyConnectionString, out string dbUser, out string activationDB) {
             LoginManager.LoginTOTPRequest inValue = new LoginManager.LoginTOTPRequest();
-            inValue.Body = new LoginManager.LoginTOTPRequestBody();
-            inValue.Body.userName = userName;
-            inValue.Body.companyName = companyName;
-            inValue.Body.password = password;
-            inValue.Body.askingProcess = askingProcess;
-            inValue.Body.macIp = macIp;
-            inValue.Body.overWriteLogin = overWriteLogin;
-            inValue.Body.totp = totp;
-            inValue.Body.onlycheck = onlycheck;
+            inValue.userName = userName;
+            inValue.companyName = companyName;
+            inValue.password = password;
+            inValue.askingProcess = askingProcess;
+            inValue.macIp = macIp;
+            inValue.overWriteLogin = overWriteLogin;
+            inValue.totp = totp;
+            inValue.onlycheck = onlycheck;
             LoginManager.LoginTOTPResponse retVal = ((LoginManager.AlrorelLoginManagerSoap)(this)).LoginTOTP(inValue);
-            userName = retVal.Body.userName;
-            companyName = retVal.Body.companyName;
-            admin = retVal.Body.admin;
-            authenticationToken = retVal.Body.authenticationToken;
-            companyId = retVal.Body.companyId;
-            dbName = retVal.Body.dbName;
-            dbServer = retVal.Body.dbServer;
-            providerId = retVal.Body.providerId;
-            security = retVal.Body.security;
-            auditing = retVal.Body.auditing;
-            useKeyedUpdate = retVal.Body.useKeyedUpdate;
-            transactionUse = retVal.Body.transactionUse;
-            preferredLanguage = retVal.Body.preferredLanguage;
-            applicationLanguage = retVal.Body.applicationLanguage;
-            providerName = retVal.Body.providerName;
-            providerDescription = retVal.Body.providerDescription;
-            useConstParameter = retVal.Body.useConstParameter;
-            stripTrailingSpaces = retVal.Body.stripTrailingSpaces;
-            providerCompanyConnectionString = retVal.Body.providerCompanyConnectionString;
-            nonProviderCompanyConnectionString = retVal.Body.nonProviderCompanyConnectionString;
-            dbUser = retVal.Body.dbUser;
-            activationDB = retVal.Body.activationDB;
-            return retVal.Body.LoginTOTPResult;
+            userName = retVal.userName;
+            companyName = retVal.companyName;
+            admin = retVal.admin;
+            authenticationToken = retVal.authenticationToken;
+            companyId = retVal.companyId;
+            dbName = retVal.dbName;
+            dbServer = retVal.dbServer;
+            providerId = retVal.providerId;
+            security = retVal.security;
+            auditing = retVal.auditing;
+            useKeyedUpdate = retVal.useKeyedUpdate;
+            transactionUse = retVal.transactionUse;
+            preferredLanguage = retVal.preferredLanguage;
+            applicationLanguage = retVal.applicationLanguage;
+            providerName = retVal.providerName;
+            providerDescription = retVal.providerDescription;
+            useConstParameter = retVal.useConstParameter;
+            stripTrailingSpaces = retVal.stripTrailingSpaces;
+            providerCompanyConnectionString = retVal.providerCompanyConnectionString;
+            nonProviderCompanyConnectionString = retVal.nonProviderCompanyConnectionString;
+            dbUser = retVal.dbUser;
+            activationDB = retVal.activationDB;
+            return retVal.LoginTOTPResult;
         }
         
         public System.Threading.Tasks.Task<LoginManager.LoginTOTPResponse> LoginTOTPAsync(LoginManager.LoginTOTPRequest request) {
@@ -1062,39 +1045,38 @@ namespace LoginManager
         
         public bool GetLoginInformation(string authenticationToken, out string userName, out int loginId, out string companyName, out int companyId, out bool admin, out string dbName, out string dbServer, out int providerId, out bool security, out bool auditing, out bool useKeyedUpdate, out bool transactionUse, out bool useUnicode, out string preferredLanguage, out string applicationLanguage, out string providerName, out string providerDescription, out bool useConstParameter, out bool stripTrailingSpaces, out string providerCompanyConnectionString, out string nonProviderCompanyConnectionString, out string dbUser, out string processName, out string userDescription, out string email, out bool easyBuilderDeveloper, out bool rowSecurity, out bool dataSynchro, out bool cgm) {
             LoginManager.GetLoginInformationRequest inValue = new LoginManager.GetLoginInformationRequest();
-            inValue.Body = new LoginManager.GetLoginInformationRequestBody();
-            inValue.Body.authenticationToken = authenticationToken;
+            inValue.authenticationToken = authenticationToken;
             LoginManager.GetLoginInformationResponse retVal = ((LoginManager.AlrorelLoginManagerSoap)(this)).GetLoginInformation(inValue);
-            userName = retVal.Body.userName;
-            loginId = retVal.Body.loginId;
-            companyName = retVal.Body.companyName;
-            companyId = retVal.Body.companyId;
-            admin = retVal.Body.admin;
-            dbName = retVal.Body.dbName;
-            dbServer = retVal.Body.dbServer;
-            providerId = retVal.Body.providerId;
-            security = retVal.Body.security;
-            auditing = retVal.Body.auditing;
-            useKeyedUpdate = retVal.Body.useKeyedUpdate;
-            transactionUse = retVal.Body.transactionUse;
-            useUnicode = retVal.Body.useUnicode;
-            preferredLanguage = retVal.Body.preferredLanguage;
-            applicationLanguage = retVal.Body.applicationLanguage;
-            providerName = retVal.Body.providerName;
-            providerDescription = retVal.Body.providerDescription;
-            useConstParameter = retVal.Body.useConstParameter;
-            stripTrailingSpaces = retVal.Body.stripTrailingSpaces;
-            providerCompanyConnectionString = retVal.Body.providerCompanyConnectionString;
-            nonProviderCompanyConnectionString = retVal.Body.nonProviderCompanyConnectionString;
-            dbUser = retVal.Body.dbUser;
-            processName = retVal.Body.processName;
-            userDescription = retVal.Body.userDescription;
-            email = retVal.Body.email;
-            easyBuilderDeveloper = retVal.Body.easyBuilderDeveloper;
-            rowSecurity = retVal.Body.rowSecurity;
-            dataSynchro = retVal.Body.dataSynchro;
-            cgm = retVal.Body.cgm;
-            return retVal.Body.GetLoginInformationResult;
+            userName = retVal.userName;
+            loginId = retVal.loginId;
+            companyName = retVal.companyName;
+            companyId = retVal.companyId;
+            admin = retVal.admin;
+            dbName = retVal.dbName;
+            dbServer = retVal.dbServer;
+            providerId = retVal.providerId;
+            security = retVal.security;
+            auditing = retVal.auditing;
+            useKeyedUpdate = retVal.useKeyedUpdate;
+            transactionUse = retVal.transactionUse;
+            useUnicode = retVal.useUnicode;
+            preferredLanguage = retVal.preferredLanguage;
+            applicationLanguage = retVal.applicationLanguage;
+            providerName = retVal.providerName;
+            providerDescription = retVal.providerDescription;
+            useConstParameter = retVal.useConstParameter;
+            stripTrailingSpaces = retVal.stripTrailingSpaces;
+            providerCompanyConnectionString = retVal.providerCompanyConnectionString;
+            nonProviderCompanyConnectionString = retVal.nonProviderCompanyConnectionString;
+            dbUser = retVal.dbUser;
+            processName = retVal.processName;
+            userDescription = retVal.userDescription;
+            email = retVal.email;
+            easyBuilderDeveloper = retVal.easyBuilderDeveloper;
+            rowSecurity = retVal.rowSecurity;
+            dataSynchro = retVal.dataSynchro;
+            cgm = retVal.cgm;
+            return retVal.GetLoginInformationResult;
         }
         
         public System.Threading.Tasks.Task<LoginManager.GetLoginInformationResponse> GetLoginInformationAsync(LoginManager.GetLoginInformationRequest request) {
@@ -1148,11 +1130,10 @@ namespace LoginManager
         
         public bool IsFloatingUser(string loginName, out bool floating) {
             LoginManager.IsFloatingUserRequest inValue = new LoginManager.IsFloatingUserRequest();
-            inValue.Body = new LoginManager.IsFloatingUserRequestBody();
-            inValue.Body.loginName = loginName;
+            inValue.loginName = loginName;
             LoginManager.IsFloatingUserResponse retVal = ((LoginManager.AlrorelLoginManagerSoap)(this)).IsFloatingUser(inValue);
-            floating = retVal.Body.floating;
-            return retVal.Body.IsFloatingUserResult;
+            floating = retVal.floating;
+            return retVal.IsFloatingUserResult;
         }
         
         public System.Threading.Tasks.Task<LoginManager.IsFloatingUserResponse> IsFloatingUserAsync(LoginManager.IsFloatingUserRequest request) {
@@ -1166,11 +1147,10 @@ namespace LoginManager
         
         public bool IsWebUser(string loginName, out bool web) {
             LoginManager.IsWebUserRequest inValue = new LoginManager.IsWebUserRequest();
-            inValue.Body = new LoginManager.IsWebUserRequestBody();
-            inValue.Body.loginName = loginName;
+            inValue.loginName = loginName;
             LoginManager.IsWebUserResponse retVal = ((LoginManager.AlrorelLoginManagerSoap)(this)).IsWebUser(inValue);
-            web = retVal.Body.web;
-            return retVal.Body.IsWebUserResult;
+            web = retVal.web;
+            return retVal.IsWebUserResult;
         }
         
         public System.Threading.Tasks.Task<LoginManager.IsWebUserResponse> IsWebUserAsync(LoginManager.IsWebUserRequest request) {
@@ -1208,13 +1188,12 @@ namespace LoginManager
         
         public bool GetAuthenticationInformations(string authenticationToken, out int loginId, out int companyId, out bool webLogin) {
             LoginManager.GetAuthenticationInformationsRequest inValue = new LoginManager.GetAuthenticationInformationsRequest();
-            inValue.Body = new LoginManager.GetAuthenticationInformationsRequestBody();
-            inValue.Body.authenticationToken = authenticationToken;
+            inValue.authenticationToken = authenticationToken;
             LoginManager.GetAuthenticationInformationsResponse retVal = ((LoginManager.AlrorelLoginManagerSoap)(this)).GetAuthenticationInformations(inValue);
-            loginId = retVal.Body.loginId;
-            companyId = retVal.Body.companyId;
-            webLogin = retVal.Body.webLogin;
-            return retVal.Body.GetAuthenticationInformationsResult;
+            loginId = retVal.loginId;
+            companyId = retVal.companyId;
+            webLogin = retVal.webLogin;
+            return retVal.GetAuthenticationInformationsResult;
         }
         
         public System.Threading.Tasks.Task<LoginManager.GetAuthenticationInformationsResponse> GetAuthenticationInformationsAsync(LoginManager.GetAuthenticationInformationsRequest request) {
@@ -1228,12 +1207,11 @@ namespace LoginManager
         
         public bool GetAuthenticationNames(string authenticationToken, out string userName, out string companyName) {
             LoginManager.GetAuthenticationNamesRequest inValue = new LoginManager.GetAuthenticationNamesRequest();
-            inValue.Body = new LoginManager.GetAuthenticationNamesRequestBody();
-            inValue.Body.authenticationToken = authenticationToken;
+            inValue.authenticationToken = authenticationToken;
             LoginManager.GetAuthenticationNamesResponse retVal = ((LoginManager.AlrorelLoginManagerSoap)(this)).GetAuthenticationNames(inValue);
-            userName = retVal.Body.userName;
-            companyName = retVal.Body.companyName;
-            return retVal.Body.GetAuthenticationNamesResult;
+            userName = retVal.userName;
+            companyName = retVal.companyName;
+            return retVal.GetAuthenticationNamesResult;
         }
         
         public System.Threading.Tasks.Task<LoginManager.GetAuthenticationNamesResponse> GetAuthenticationNamesAsync(LoginManager.GetAuthenticationNamesRequest request) {
@@ -1295,14 +1273,13 @@ namespace LoginManager
         
         public bool SetDefaultSchema(string authenticationToken, string company, out string d, out string c, out int p) {
             LoginManager.SetDefaultSchemaRequest inValue = new LoginManager.SetDefaultSchemaRequest();
-            inValue.Body = new LoginManager.SetDefaultSchemaRequestBody();
-            inValue.Body.authenticationToken = authenticationToken;
-            inValue.Body.company = company;
+            inValue.authenticationToken = authenticationToken;
+            inValue.company = company;
             LoginManager.SetDefaultSchemaResponse retVal = ((LoginManager.AlrorelLoginManagerSoap)(this)).SetDefaultSchema(inValue);
-            d = retVal.Body.d;
-            c = retVal.Body.c;
-            p = retVal.Body.p;
-            return retVal.Body.SetDefaultSchemaResult;
+            d = retVal.d;
+            c = retVal.c;
+            p = retVal.p;
+            return retVal.SetDefaultSchemaResult;
         }
         
         public System.Threading.Tasks.Task<LoginManager.SetDefaultSchemaResponse> SetDefaultSchemaAsync(LoginManager.SetDefaultSchemaRequest request) {
@@ -1348,9 +1325,8 @@ namespace LoginManager
         
         public byte[] GetConfigurationStream() {
             LoginManager.GetConfigurationStreamRequest inValue = new LoginManager.GetConfigurationStreamRequest();
-            inValue.Body = new LoginManager.GetConfigurationStreamRequestBody();
             LoginManager.GetConfigurationStreamResponse retVal = ((LoginManager.AlrorelLoginManagerSoap)(this)).GetConfigurationStream(inValue);
-            return retVal.Body.GetConfigurationStreamResult;
+            return retVal.GetConfigurationStreamResult;
         }
         
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
@@ -1360,7 +1336,6 @@ namespace LoginManager
         
         public System.Threading.Tasks.Task<LoginManager.GetConfigurationStreamResponse> GetConfigurationStreamAsync() {
             LoginManager.GetConfigurationStreamRequest inValue = new LoginManager.GetConfigurationStreamRequest();
-            inValue.Body = new LoginManager.GetConfigurationStreamRequestBody();
             return ((LoginManager.AlrorelLoginManagerSoap)(this)).GetConfigurationStreamAsync(inValue);
         }
         
@@ -1387,13 +1362,12 @@ namespace LoginManager
         
         public string GetInstallationVersion(out string productName, out System.DateTime buildDate, out System.DateTime instDate, out int build) {
             LoginManager.GetInstallationVersionRequest inValue = new LoginManager.GetInstallationVersionRequest();
-            inValue.Body = new LoginManager.GetInstallationVersionRequestBody();
             LoginManager.GetInstallationVersionResponse retVal = ((LoginManager.AlrorelLoginManagerSoap)(this)).GetInstallationVersion(inValue);
-            productName = retVal.Body.productName;
-            buildDate = retVal.Body.buildDate;
-            instDate = retVal.Body.instDate;
-            build = retVal.Body.build;
-            return retVal.Body.GetInstallationVersionResult;
+            productName = retVal.productName;
+            buildDate = retVal.buildDate;
+            instDate = retVal.instDate;
+            build = retVal.build;
+            return retVal.GetInstallationVersionResult;
         }
         
         public System.Threading.Tasks.Task<LoginManager.GetInstallationVersionResponse> GetInstallationVersionAsync(LoginManager.GetInstallationVersionRequest request) {
@@ -1535,10 +1509,9 @@ namespace LoginManager
         
         public LoginManager.ActivationState SetCurrentComponents(out int dte) {
             LoginManager.SetCurrentComponentsRequest inValue = new LoginManager.SetCurrentComponentsRequest();
-            inValue.Body = new LoginManager.SetCurrentComponentsRequestBody();
             LoginManager.SetCurrentComponentsResponse retVal = ((LoginManager.AlrorelLoginManagerSoap)(this)).SetCurrentComponents(inValue);
-            dte = retVal.Body.dte;
-            return retVal.Body.SetCurrentComponentsResult;
+            dte = retVal.dte;
+            return retVal.SetCurrentComponentsResult;
         }
         
         public System.Threading.Tasks.Task<LoginManager.SetCurrentComponentsResponse> SetCurrentComponentsAsync(LoginManager.SetCurrentComponentsRequest request) {
@@ -1696,12 +1669,11 @@ namespace LoginManager
         
         public bool GetCompanyLanguage(int companyID, out string cultureUI, out string culture) {
             LoginManager.GetCompanyLanguageRequest inValue = new LoginManager.GetCompanyLanguageRequest();
-            inValue.Body = new LoginManager.GetCompanyLanguageRequestBody();
-            inValue.Body.companyID = companyID;
+            inValue.companyID = companyID;
             LoginManager.GetCompanyLanguageResponse retVal = ((LoginManager.AlrorelLoginManagerSoap)(this)).GetCompanyLanguage(inValue);
-            cultureUI = retVal.Body.cultureUI;
-            culture = retVal.Body.culture;
-            return retVal.Body.GetCompanyLanguageResult;
+            cultureUI = retVal.cultureUI;
+            culture = retVal.culture;
+            return retVal.GetCompanyLanguageResult;
         }
         
         public System.Threading.Tasks.Task<LoginManager.GetCompanyLanguageResponse> GetCompanyLanguageAsync(LoginManager.GetCompanyLanguageRequest request) {

@@ -3,7 +3,7 @@ namespace TbServices {
     
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.Tools.ServiceModel.Svcutil", "8.0.0")]
-    public class TbServicesSoapClient : System.ServiceModel.ClientBase<TbServicesSoap>, TbServicesSoap {
+    public partial class TbServicesSoapClient : System.ServiceModel.ClientBase<TbServicesSoap>, TbServicesSoap {
         
         public void Init() {
             base.Channel.Init();
