@@ -101,7 +101,9 @@ namespace ExampleProject_Utility_CS
         public string SmartLink(IWin32Window owner, string server, string baseUrl, string text, string category, string query, string title)
         {
             string url = baseUrl + "/" + category + "?" + query;
-            Process.Start(url);
+            // Mono's shell execute doesn't hand URLs to the desktop's opener, so it is called by name.
+            if (Environment.OSVersion.Platform == PlatformID.Unix) Process.Start("xdg-open", url);
+            else Process.Start(url);
             return url;
         }
     }
