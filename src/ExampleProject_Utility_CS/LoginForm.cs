@@ -126,9 +126,10 @@ namespace ExampleProject_Utility_CS
                 {
                     var employees = await ModuleData.ExecutableModule.ReadEmployeeMasterData();
 
-                    // The export folder must already exist; the code only checks for it and stops
-                    // if it is missing.
+                    // The export folder is created when it is missing; the handler stops if it
+                    // still isn't there.
                     string dataFolder = @"c:\Works_2022\EXAMPLE_PROJECTS\ExampleProject_Utility_CS\_data";
+                    Directory.CreateDirectory(dataFolder);
                     if (!Directory.Exists(dataFolder))
                     {
                         DialogResult = DialogResult.None;
@@ -156,7 +157,7 @@ namespace ExampleProject_Utility_CS
 
                     ModuleData.ExecutableModule.ShowMessageBox(this,
                         Strings.OPERATION_OK + "\r\n" +
-                        "6 employees retrieved",
+                        employees.Count + " employees retrieved",
                         txtUsername.Text + " - " + txtCompany.Text,
                         MessageBoxButtons.OK,
                         MessageBoxIcon.Information);

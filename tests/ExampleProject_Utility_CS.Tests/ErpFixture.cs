@@ -1,6 +1,6 @@
 /*
  * Test helpers: the stand-in ERP server on a free port, a working folder holding the export folder
- * that LoginForm checks for, a UI thread with a message loop, and a driver that fills in the login
+ * that LoginForm writes to, a UI thread with a message loop, and a driver that fills in the login
  * dialog, clicks Login and answers each message box.
  */
 using System;

@@ -85,19 +85,20 @@ public class LoginTests
     }
 
     [Fact]
-    public void MissingExportFolderStopsBeforeTheExport()
+    public void MissingExportFolderIsCreatedForTheExport()
     {
-        Directory.Delete(Path.Combine(erp.WorkFolder, ErpFixture.DataFolder));
+        string folder = Path.Combine(erp.WorkFolder, ErpFixture.DataFolder);
+        Directory.Delete(folder);
         try
         {
             var run = erp.RunLogin("127.0.0.1", "mrossi", "Secret.1", "ACME");
 
-            Assert.Equal(new[] { ModuleData.ExecutableModule.Name + ": use: Failed to create data folder\r\nstart connection" }, run.Messages);
-            Assert.True(run.KeptOpen && run.UsableAfterwards);
+            Assert.Equal(DialogResult.OK, run.Result);
+            Assert.True(File.Exists(Path.Combine(folder, "employees.xlsx")));
         }
         finally
         {
-            Directory.CreateDirectory(Path.Combine(erp.WorkFolder, ErpFixture.DataFolder));
+            Directory.CreateDirectory(folder);
         }
     }
 
