@@ -460,8 +460,7 @@ namespace EasyLookService {
             inValue.Body.applicationDate = applicationDate;
             inValue.Body.impersonatedUser = impersonatedUser;
             inValue.Body.useApproximation = useApproximation;
-            EasyLookService.EasyLookServiceSoap service = this;
-            EasyLookService.XmlExecuteReportResponse retVal = service.XmlExecuteReport(inValue);
+            EasyLookService.XmlExecuteReportResponse retVal = ((EasyLookService.EasyLookServiceSoap)(this)).XmlExecuteReport(inValue);
             return retVal.Body.XmlExecuteReportResult;
         }
         #endregion
@@ -481,8 +480,7 @@ namespace EasyLookService {
             inValue.Body.applicationDate = applicationDate;
             inValue.Body.impersonatedUser = impersonatedUser;
             inValue.Body.useApproximation = useApproximation;
-            EasyLookService.EasyLookServiceSoap service = this;
-            return service.XmlExecuteReportAsync(inValue);
+            return ((EasyLookService.EasyLookServiceSoap)(this)).XmlExecuteReportAsync(inValue);
         }
         #endregion
 
@@ -503,8 +501,7 @@ namespace EasyLookService {
             inValue.Body.applicationDate = applicationDate;
             inValue.Body.impersonatedUser = impersonatedUser;
             inValue.Body.useApproximation = useApproximation;
-            EasyLookService.EasyLookServiceSoap service = this;
-            EasyLookService.XmlExecuteReportWithNotValidFieldsResponse retVal = service.XmlExecuteReportWithNotValidFields(inValue);
+            EasyLookService.XmlExecuteReportWithNotValidFieldsResponse retVal = ((EasyLookService.EasyLookServiceSoap)(this)).XmlExecuteReportWithNotValidFields(inValue);
             return retVal.Body.XmlExecuteReportWithNotValidFieldsResult;
         }
         #endregion
@@ -524,8 +521,7 @@ namespace EasyLookService {
             inValue.Body.applicationDate = applicationDate;
             inValue.Body.impersonatedUser = impersonatedUser;
             inValue.Body.useApproximation = useApproximation;
-            EasyLookService.EasyLookServiceSoap service = this;
-            return service.XmlExecuteReportWithNotValidFieldsAsync(inValue);
+            return ((EasyLookService.EasyLookServiceSoap)(this)).XmlExecuteReportWithNotValidFieldsAsync(inValue);
         }
         #endregion
 
@@ -547,8 +543,7 @@ namespace EasyLookService {
             inValue.Body.applicationDate = applicationDate;
             inValue.Body.impersonatedUser = impersonatedUser;
             inValue.Body.useApproximation = useApproximation;
-            EasyLookService.EasyLookServiceSoap service = this;
-            EasyLookService.XmlExecuteReportEIResponse retVal = service.XmlExecuteReportEI(inValue);
+            EasyLookService.XmlExecuteReportEIResponse retVal = ((EasyLookService.EasyLookServiceSoap)(this)).XmlExecuteReportEI(inValue);
             return retVal.Body.XmlExecuteReportEIResult;
         }
         #endregion
@@ -568,8 +563,7 @@ namespace EasyLookService {
             inValue.Body.applicationDate = applicationDate;
             inValue.Body.impersonatedUser = impersonatedUser;
             inValue.Body.useApproximation = useApproximation;
-            EasyLookService.EasyLookServiceSoap service = this;
-            return service.XmlExecuteReportEIAsync(inValue);
+            return ((EasyLookService.EasyLookServiceSoap)(this)).XmlExecuteReportEIAsync(inValue);
         }
         #endregion
 
@@ -591,8 +585,7 @@ namespace EasyLookService {
             inValue.Body.impersonatedUser = impersonatedUser;
             inValue.Body.useApproximation = useApproximation;
             inValue.Body.diagnostic = diagnostic;
-            EasyLookService.EasyLookServiceSoap service = this;
-            EasyLookService.PdfExecuteReportResponse retVal = service.PdfExecuteReport(inValue);
+            EasyLookService.PdfExecuteReportResponse retVal = ((EasyLookService.EasyLookServiceSoap)(this)).PdfExecuteReport(inValue);
             diagnostic = retVal.Body.diagnostic;
             return retVal.Body.PdfExecuteReportResult;
         }
@@ -614,8 +607,7 @@ namespace EasyLookService {
             inValue.Body.impersonatedUser = impersonatedUser;
             inValue.Body.useApproximation = useApproximation;
             inValue.Body.diagnostic = diagnostic;
-            EasyLookService.EasyLookServiceSoap service = this;
-            return service.PdfExecuteReportAsync(inValue);
+            return ((EasyLookService.EasyLookServiceSoap)(this)).PdfExecuteReportAsync(inValue);
         }
         #endregion
 
@@ -636,8 +628,7 @@ namespace EasyLookService {
             inValue.Body.applicationDate = applicationDate;
             inValue.Body.impersonatedUser = impersonatedUser;
             inValue.Body.useApproximation = useApproximation;
-            EasyLookService.EasyLookServiceSoap service = this;
-            EasyLookService.XmlGetParametersResponse retVal = service.XmlGetParameters(inValue);
+            EasyLookService.XmlGetParametersResponse retVal = ((EasyLookService.EasyLookServiceSoap)(this)).XmlGetParameters(inValue);
             return retVal.Body.XmlGetParametersResult;
         }
         #endregion
@@ -657,8 +648,7 @@ namespace EasyLookService {
             inValue.Body.applicationDate = applicationDate;
             inValue.Body.impersonatedUser = impersonatedUser;
             inValue.Body.useApproximation = useApproximation;
-            EasyLookService.EasyLookServiceSoap service = this;
-            return service.XmlGetParametersAsync(inValue);
+            return ((EasyLookService.EasyLookServiceSoap)(this)).XmlGetParametersAsync(inValue);
         }
         #endregion
         #region PdfExecuteReportRS
@@ -679,8 +669,7 @@ namespace EasyLookService {
             inValue.Body.impersonatedUser = impersonatedUser;
             inValue.Body.useApproximation = useApproximation;
             inValue.Body.diagnostic = diagnostic;
-            EasyLookService.EasyLookServiceSoap service = this;
-            EasyLookService.PdfExecuteReportRSResponse retVal = service.PdfExecuteReportRS(inValue);
+            EasyLookService.PdfExecuteReportRSResponse retVal = ((EasyLookService.EasyLookServiceSoap)(this)).PdfExecuteReportRS(inValue);
             diagnostic = retVal.Body.diagnostic;
             return retVal.Body.PdfExecuteReportRSResult;
         }
@@ -702,8 +691,7 @@ namespace EasyLookService {
             inValue.Body.impersonatedUser = impersonatedUser;
             inValue.Body.useApproximation = useApproximation;
             inValue.Body.diagnostic = diagnostic;
-            EasyLookService.EasyLookServiceSoap service = this;
-            return service.PdfExecuteReportRSAsync(inValue);
+            return ((EasyLookService.EasyLookServiceSoap)(this)).PdfExecuteReportRSAsync(inValue);
         }
         #endregion
       
