@@ -31,9 +31,9 @@ namespace ExampleProject_Utility_CS.Services
             }
 
             // Only the flag is returned; the message text is dropped.
-            var (isDiagnostic, message) = await HttpTbServices.GetConnectionInfo(displayName, sUrl);
+            var (isOk, message) = await HttpTbServices.GetConnectionInfo(displayName, sUrl);
 
-            return (sUrl, isDiagnostic);
+            return (sUrl, isOk);
         }
     }
 }
