@@ -133,6 +133,7 @@ public class ErpFixture : IDisposable
             form.ShowDialog();
             timer.Dispose();
             run.Result = form.DialogResult;
+            form.Dispose();
             return Task.FromResult(0);
         });
         return run;

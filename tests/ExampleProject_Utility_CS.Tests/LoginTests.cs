@@ -113,6 +113,7 @@ public class LoginTests
             Assert.Equal("1", ExampleProject_Utility_CS.LoginManager.CalculateString);
             box.Checked = false;
             Assert.Equal("", ExampleProject_Utility_CS.LoginManager.CalculateString);
+            form.Dispose();
             return System.Threading.Tasks.Task.FromResult(0);
         });
     }
